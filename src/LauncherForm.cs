@@ -13,6 +13,8 @@ namespace InjusticeLauncher
         private ComboBox CardChooser;
         private Label CardChooserLabel;
         private Button PlayBtn;
+        private Button OptionBtn;
+        private Button BackBtn;
         private PictureBox BGImage;
         private Container components;
       #endregion Fields
@@ -27,6 +29,8 @@ namespace InjusticeLauncher
             this.CardChooser = new ComboBox();
             this.CardChooserLabel = new Label();
             this.PlayBtn = new Button();
+            this.OptionBtn = new Button();
+            this.BackBtn = new Button();
             this.BGImage = new PictureBox();
             ((ISupportInitialize)(this.BGImage)).BeginInit();
             this.SuspendLayout();
@@ -40,6 +44,7 @@ namespace InjusticeLauncher
             this.CardChooser.Name = "CardChooser";
             this.CardChooser.Size = new Size(121, 21);
             this.CardChooser.TabIndex = 2;
+            this.CardChooser.Visible = false;
             this.CardChooser.SelectedIndexChanged += new EventHandler(this.CardChooser_SelectedIndexChanged);
             // 
             // CardChooserLabel
@@ -52,6 +57,7 @@ namespace InjusticeLauncher
             this.CardChooserLabel.Size = new Size(86, 13);
             this.CardChooserLabel.TabIndex = 3;
             this.CardChooserLabel.Text = "Graphics Device";
+            this.CardChooserLabel.Visible = false;
             this.CardChooserLabel.Click += new EventHandler(this.CardChooserLabel_Click);
             // 
             // PlayBtn
@@ -63,6 +69,26 @@ namespace InjusticeLauncher
             this.PlayBtn.Text = "Play Injustice";
             this.PlayBtn.UseVisualStyleBackColor = true;
             this.PlayBtn.Click += new EventHandler(this.PlayBtn_Click);
+            // 
+            // OptionBtn
+            // 
+            this.OptionBtn.Location = new Point(402, 325);
+            this.OptionBtn.Name = "OptionBtn";
+            this.OptionBtn.Size = new Size(108, 26);
+            this.OptionBtn.TabIndex = 5;
+            this.OptionBtn.Text = "Options";
+            this.OptionBtn.UseVisualStyleBackColor = true;
+            this.OptionBtn.Click += new EventHandler(this.OptionBtn_Click);
+            // 
+            // BackBtn
+            // 
+            this.BackBtn.Location = new Point(516, 325);
+            this.BackBtn.Name = "BackBtn";
+            this.BackBtn.Size = new Size(108, 26);
+            this.BackBtn.TabIndex = 6;
+            this.BackBtn.Text = "Back";
+            this.BackBtn.UseVisualStyleBackColor = true;
+            this.BackBtn.Click += new EventHandler(this.BackBtn_Click);
             // 
             // BGImage
             // 
@@ -85,6 +111,8 @@ namespace InjusticeLauncher
             this.BackColor = Color.Black;
             this.ClientSize = new Size(649, 375);
             this.Controls.Add(this.PlayBtn);
+            this.Controls.Add(this.BackBtn);
+            this.Controls.Add(this.OptionBtn);
             this.Controls.Add(this.CardChooserLabel);
             this.Controls.Add(this.CardChooser);
             this.Controls.Add(this.BGImage);
@@ -124,6 +152,11 @@ namespace InjusticeLauncher
 
         private void LauncherForm_Load(object sender, EventArgs e)
         {
+            foreach (Screen screen in Screen.AllScreens)
+            {
+                CardChooser.Items.Add(screen.DeviceName);
+            }
+            CardChooser.SelectedIndex = 0;
         }
 
         private void BGImage_Click(object sender, EventArgs e)
