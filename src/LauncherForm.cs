@@ -17,7 +17,7 @@ namespace InjusticeLauncher
         private Button BackBtn;
         private PictureBox BGImage;
         private Container components;
-      #endregion Fields
+        #endregion Fields
 
         /// <summary>
         /// BGImage is added to Controls last, so it sits behind the other controls while its Fill
